@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+using System.Collections;
+using System.ComponentModel.Design.Serialization;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+namespace SAPbobsCOM
+{
+	/// WebClientVariantEmbeddedChartValue2CollectionClass Class
+    [Guid("9959368D-53B9-4B63-987E-F910B7565302")]
+    [ClassInterface(ClassInterfaceType.None)]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class WebClientVariantEmbeddedChartValue2CollectionClass : IWebClientVariantEmbeddedChartValue2Collection, WebClientVariantEmbeddedChartValue2Collection, IEnumerable
+	{
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern WebClientVariantEmbeddedChartValue2 Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern WebClientVariantEmbeddedChartValue2 Add();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+		public virtual extern void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(6)]
+		public virtual extern void Remove([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+	}
+	
+	
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+using System.Collections;
+using System.ComponentModel.Design.Serialization;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+namespace SAPbobsCOM
+{
+	/// WebClientVariantGroupByCollectionClass Class
+    [Guid("2907F9CD-75F3-4B22-BC91-28812057A396")]
+    [ClassInterface(ClassInterfaceType.None)]
+	[DefaultMember("Item")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class WebClientVariantGroupByCollectionClass : IWebClientVariantGroupByCollection, WebClientVariantGroupByCollection, IEnumerable
+	{
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern WebClientVariantGroupBy Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern WebClientVariantGroupBy Add();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+		public virtual extern void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(6)]
+		public virtual extern void Remove([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+	}
+	
+	
+}
