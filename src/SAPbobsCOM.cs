@@ -369,4 +369,352 @@ namespace SAPbobsCOM
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
 	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("DBB3D68F-906B-4B04-89D8-B009CFB29A74")]
+	public interface IEDFEntryLogInputParams
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFEntryLogInputParamsClass)), System.Runtime.InteropServices.Guid("0B401A54-4FDA-41CC-A7CD-87E3EAA06862")]
+	public interface EDFEntryLogInputParams : IEDFEntryLogInputParams
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("AA00FC1C-ED02-47A9-A5B8-7C73F591D7B6")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface IEDFEntryLogsCollection
+	{
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[System.Runtime.InteropServices.DispId(-4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		System.Collections.IEnumerator GetEnumerator();
+
+		[System.Runtime.InteropServices.DispId(0)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFEntryLog Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFEntryLog Add();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFEntryLogsCollectionClass)), System.Runtime.InteropServices.Guid("C6FD6CB9-68B9-4492-B939-03199C54C7BE")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface EDFEntryLogsCollection : IEDFEntryLogsCollection, System.Collections.IEnumerable
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("B4823B25-3F17-442D-9555-AC328844E266")]
+	public interface IEDFProtocol
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolClass)), System.Runtime.InteropServices.Guid("BFDCB972-B9C6-4E30-B8D7-AE5E3893EF9E")]
+	public interface EDFProtocol : IEDFProtocol
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("71A8224C-2031-4191-A772-1814190EAED2")]
+	public interface IEDFProtocolInputParams
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolInputParamsClass)), System.Runtime.InteropServices.Guid("78F1B0D9-9FE2-47C8-8EA5-516A6D7C3127")]
+	public interface EDFProtocolInputParams : IEDFProtocolInputParams
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("26AAC884-31B9-4774-B631-047AB4D32630")]
+	public interface IEDFProtocolParameter
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolParameterClass)), System.Runtime.InteropServices.Guid("A43593FE-6101-4795-8D86-F637505C47A6")]
+	public interface EDFProtocolParameter : IEDFProtocolParameter
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("D28A4902-4EC2-4AB7-9283-7006607034BD")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface IEDFProtocolParametersCollection
+	{
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[System.Runtime.InteropServices.DispId(-4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		System.Collections.IEnumerator GetEnumerator();
+
+		[System.Runtime.InteropServices.DispId(0)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFProtocolParameter Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFProtocolParameter Add();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolParametersCollectionClass)), System.Runtime.InteropServices.Guid("054A4C22-EA26-4C35-BB45-C8B8757562E7")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface EDFProtocolParametersCollection : IEDFProtocolParametersCollection, System.Collections.IEnumerable
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("6FFC8D2A-F9EF-434E-B010-DA0104E41B4C")]
+	public interface IEDFProtocolWithParameters
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolWithParametersClass)), System.Runtime.InteropServices.Guid("8A4A558B-70E4-41EF-9877-0AE85454B6F9")]
+	public interface EDFProtocolWithParameters : IEDFProtocolWithParameters
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("8C4F0C3F-F49B-4054-BB33-8391E5A00257")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface IEDFProtocolsCollection
+	{
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[System.Runtime.InteropServices.DispId(-4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		System.Collections.IEnumerator GetEnumerator();
+
+		[System.Runtime.InteropServices.DispId(0)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFProtocol Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EDFProtocol Add();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EDFProtocolsCollectionClass)), System.Runtime.InteropServices.Guid("01034527-B812-41BD-8566-EC87FB8D71A6")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface EDFProtocolsCollection : IEDFProtocolsCollection, System.Collections.IEnumerable
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("128B0B2D-519C-4ED3-96E5-22ECF76F1B4D")]
+	public interface IEWBTransporter
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EWBTransporterClass)), System.Runtime.InteropServices.Guid("9A159BEC-0B3A-4A5D-A07C-28B5E007BADE")]
+	public interface EWBTransporter : IEWBTransporter
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("FA145D5A-8C27-4DD5-A8DA-DD46C1AB821B")]
+	public interface IEWBTransporterParams
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EWBTransporterParamsClass)), System.Runtime.InteropServices.Guid("A5D469B0-BB75-4CE4-8E89-7D12D8E00D80")]
+	public interface EWBTransporterParams : IEWBTransporterParams
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("499BD39D-85AD-419F-89A3-6CF51DF3AFD6")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface IEWBTransporterParamsCollection
+	{
+		[System.Runtime.InteropServices.DispId(-4)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		System.Collections.IEnumerator GetEnumerator();
+
+		[System.Runtime.InteropServices.DispId(0)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EWBTransporterParams Item([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+		EWBTransporterParams Add();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(4)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(5)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.CoClass(typeof(EWBTransporterParamsCollectionClass)), System.Runtime.InteropServices.Guid("B41E0162-D85B-4D38-965C-0255B69B95DD")]
+	[System.Reflection.DefaultMember("Item")]
+	public interface EWBTransporterParamsCollection : IEWBTransporterParamsCollection, System.Collections.IEnumerable
+	{
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("A41A8190-5CFA-4E0D-8E74-37521677516E")]
+	public interface IEDFEntryLog
+	{
+		[System.Runtime.InteropServices.DispId(1)]
+		void ToXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(2)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string ToXMLString();
+
+		[System.Runtime.InteropServices.DispId(3)]
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		[System.Runtime.InteropServices.DispId(4)]
+		void FromXMLFile([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+		[System.Runtime.InteropServices.DispId(5)]
+		void FromXMLString([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+	}
+
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("2E9EB227-D55E-470E-901C-B8EDD68C3D72")]
+	public interface EDFEntryLog : IEDFEntryLog
+	{
+	}
 }

@@ -111,4 +111,131 @@ namespace SAPbobsCOM
         wcpsWebClientPreferenceParamsCollection,
         wcpsWebClientPreferenceParams
 	}
+
+	//*****************************************************************
+	//IWebClientPreference
+	//*****************************************************************
+    [ComImport, Guid("8B05EC90-1FEB-4C97-8CFA-1DBC2821EFBE")]
+    public interface IWebClientPreference
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	//*****************************************************************
+	//WebClientPreference
+	//*****************************************************************
+    [ComImport, CoClass(typeof(WebClientPreferenceClass)), Guid("195D9498-C991-47D4-93C6-2433DFFF4FBB")]
+    public interface WebClientPreference : IWebClientPreference
+    {
+	}
+
+	//*****************************************************************
+	//IWebClientPreferenceParams
+	//*****************************************************************
+    [ComImport, Guid("2B9D6EDA-A30C-4858-9DF3-D8CA678E9085")]
+    public interface IWebClientPreferenceParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        [DispId(4)]
+        void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(5)]
+        void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+
+	//*****************************************************************
+	//WebClientPreferenceParams
+	//*****************************************************************
+    [ComImport, CoClass(typeof(WebClientPreferenceParamsClass)), Guid("853827E8-1D0B-4455-8923-1B1EEE7EFBAE")]
+    public interface WebClientPreferenceParams : IWebClientPreferenceParams
+    {
+	}
+
+	//*****************************************************************
+	//IWebClientPreferenceParamsCollection
+	//*****************************************************************
+    [ComImport, Guid("0E68346F-7BD8-4567-8F6C-34695B646E53"), DefaultMember("Item")]
+    public interface IWebClientPreferenceParamsCollection
+    {
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        IEnumerator GetEnumerator();
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        WebClientPreferenceParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        WebClientPreferenceParams Add();
+        [DispId(3)]
+        void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+	}
+
+	//*****************************************************************
+	//WebClientPreferenceParamsCollection
+	//*****************************************************************
+    [ComImport, CoClass(typeof(WebClientPreferenceParamsCollectionClass)), Guid("7631ABCF-C26A-4CE6-997A-53DD85E784A9"), DefaultMember("Item")]
+    public interface WebClientPreferenceParamsCollection : IWebClientPreferenceParamsCollection, IEnumerable
+    {
+	}
+
+	//*****************************************************************
+	//IWebClientPreferenceService
+	//*****************************************************************
+    [ComImport, Guid("38ADB913-0DEB-4E81-9568-F232522B4212")]
+    public interface IWebClientPreferenceService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] WebClientPreferenceServiceDataInterfaces enumMSDI);
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        WebClientPreference Get([In, MarshalAs(UnmanagedType.Interface)] WebClientPreferenceParams pIWebClientPreferenceParams);
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        WebClientPreferenceParams Add([In, MarshalAs(UnmanagedType.Interface)] WebClientPreference pIWebClientPreference);
+        [DispId(12)]
+        void Update([In, MarshalAs(UnmanagedType.Interface)] WebClientPreference pIWebClientPreference);
+        [DispId(13)]
+        void Delete([In, MarshalAs(UnmanagedType.Interface)] WebClientPreferenceParams pIWebClientPreferenceParams);
+        [DispId(14)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        WebClientPreferenceParamsCollection GetList();
+	}
+
+	//*****************************************************************
+	//WebClientPreferenceService
+	//*****************************************************************
+    [ComImport, CoClass(typeof(WebClientPreferenceServiceClass)), Guid("6DCBA299-FA1B-491F-BA9D-86FAD809BA34")]
+    public interface WebClientPreferenceService : IWebClientPreferenceService
+    {
+	}
 }

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Reflection;
+using System.Collections;
+using System.ComponentModel.Design.Serialization;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+namespace SAPbobsCOM
+{
+	/// IWebClientVariantEmbeddedChartSizeCollection Class
+    [ComImport]
+    [Guid("E95205A9-83F0-4216-A767-FB1EE6FFD45F")]
+    [DefaultMember("Item")]
+    public interface IWebClientVariantEmbeddedChartSizeCollection
+	{
+        [DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		IEnumerator GetEnumerator();
+        [DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientVariantEmbeddedChartSize Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        [DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		WebClientVariantEmbeddedChartSize Add();
+        [DispId(3)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+        [DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+        [DispId(6)]
+		void Remove([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+	}
+	
+	
+}
