@@ -64,6 +64,7 @@ public class JobTests
 
 		service.Delete(key);
 		Assert.Empty(service.GetList().Cast<object>());
+		File.Delete(file);
 	}
 
 	[Fact]
@@ -160,6 +161,7 @@ public class JobTests
 		Assert.Equal(new[] { "protocol1", "protocol3" }, protocols.Cast<EDFProtocol>().SelectMany(item => Codes(item.ToXMLString())));
 		protocols.ToXMLFile(file);
 		Assert.Equal(new[] { "protocol1", "protocol3" }, Codes(File.ReadAllText(file)));
+		File.Delete(file);
 	}
 
 	[Fact]

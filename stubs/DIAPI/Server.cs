@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
@@ -92,7 +93,7 @@ namespace DIAPI
 
 		protected override void Take(XElement xml) => element = new XElement(xml);
 
-		public void FromXMLFile(string bstrFileName) => Load(XDocument.Load(bstrFileName).Root);
+		public void FromXMLFile(string bstrFileName) => Load(Server.Parse(File.ReadAllText(bstrFileName)));
 
 		public void FromXMLString(string bstrXML) => Load(Server.Parse(bstrXML));
 	}
@@ -151,7 +152,7 @@ namespace DIAPI
 			return Server.Create(name.Substring(name.IndexOf("WebClient")));
 		}
 
-		public object GetDataInterfaceFromXMLFile(string bstrFileName) => FromXml(XDocument.Load(bstrFileName).Root);
+		public object GetDataInterfaceFromXMLFile(string bstrFileName) => FromXml(Server.Parse(File.ReadAllText(bstrFileName)));
 
 		public object GetDataInterfaceFromXMLString(string bstrXMLString) => FromXml(Server.Parse(bstrXMLString));
 
