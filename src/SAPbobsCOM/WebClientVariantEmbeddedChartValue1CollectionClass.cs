@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 namespace SAPbobsCOM
 {
 	/// WebClientVariantEmbeddedChartValue1CollectionClass Class
-    [Guid("F5920169-45AD-446B-A6B1-32571A83BED3")]
+    [Guid("5F9839B5-A8BF-40FF-B38D-9856C5EACAAB")]
     [ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
